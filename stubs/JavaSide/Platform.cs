@@ -1,0 +1,31 @@
+// Stand-ins for the Java platform classes that the jobs reach: java.lang.Enum, java.lang.Throwable
+// and java.util.concurrent.TimeUnit. Java's method names, called by reflection from Jvm.cs.
+using Android.Runtime;
+
+namespace JavaSide
+{
+	// A Java enum constant; its toString () is its name.
+	[JavaClass ("java/lang/Enum")]
+	abstract class JavaEnum (string name)
+	{
+		public static T ValueOf<T> (string name) => (T) typeof (T).GetField (name)!.GetValue (null)!;
+
+		public override string ToString () => name;
+	}
+
+	[JavaClass ("java/lang/Throwable")]
+	sealed class Throwable (string? message)
+	{
+		public string? getMessage () => message;
+	}
+
+	[JavaClass ("java/util/concurrent/TimeUnit")]
+	sealed class TimeUnit (string name, long milliseconds) : JavaEnum (name)
+	{
+		public static readonly TimeUnit MILLISECONDS = new ("MILLISECONDS", 1), SECONDS = new ("SECONDS", 1000), MINUTES = new ("MINUTES", 60_000);
+
+		public long toMillis (long duration) => duration * milliseconds;
+
+		public long toSeconds (long duration) => duration * milliseconds / 1000;
+	}
+}
