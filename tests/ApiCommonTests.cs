@@ -55,6 +55,6 @@ public class ConnectionStateTests
 		Assert.Equal ((IDefaults.MaxTransactionAgeInSeconds, IDefaults.MaxTransactionCount), (state.MaxTransactionAgeInSeconds, state.MaxTransactionCount));
 		Assert.Equal ((IDefaults.StackTraceLimit, IDefaults.ResponseBodyLimit, IDefaults.CollectNetworkErrors, IDefaults.ErrorLimit),
 			(state.StackTraceLimit, state.ResponseBodyLimit, state.IsCollectingNetworkErrors, state.ErrorLimit));
-		Assert.Null (new ConnectionState (null, "", 0, 1, TimeUnit.Seconds, 1, TimeUnit.Seconds, 1, 1, 1, true, 1).DataToken);
+		Assert.Null (new ConnectionState (null!, "", 0, 1, TimeUnit.Seconds, 1, TimeUnit.Seconds, 1, 1, 1, true, 1).DataToken);
 	}
 }
