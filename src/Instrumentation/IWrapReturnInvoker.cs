@@ -1,0 +1,74 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Newrelic.Agent.Android.Instrumentation
+{
+	[Register ("com/newrelic/agent/android/instrumentation/WrapReturn", DoNotGenerateAcw=true)]
+	internal class IWrapReturnInvoker : Java.Lang.Object, IWrapReturn
+	{
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		IntPtr class_ref;
+
+		public override JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+					JNIEnv.GetClassNameFromInstance (handle), "com.newrelic.agent.android.instrumentation.WrapReturn"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IWrapReturnInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/newrelic/agent/android/instrumentation/WrapReturn", typeof (IWrapReturnInvoker));
+
+		public unsafe string ClassName ()
+		{
+			const string __id = "className.()Ljava/lang/String;";
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+			return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+		}
+
+		public unsafe string MethodDesc ()
+		{
+			const string __id = "methodDesc.()Ljava/lang/String;";
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+			return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+		}
+
+		public unsafe string MethodName ()
+		{
+			const string __id = "methodName.()Ljava/lang/String;";
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+			return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+		}
+	}
+}
