@@ -4,7 +4,6 @@
 // managed peer (a C# Java.Lang.Object made with its parameterless constructor).
 // Handles live as long as the process: this stand-in frees nothing.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -66,15 +65,11 @@ namespace Android.Runtime
 		}
 
 		// The Java names of an object, its own class first: a stand-in's declared names, a managed
-		// peer's [Register] names on its type and interfaces.
+		// peer's [Register] names on its type and interfaces; a Java string's.
 		public static IEnumerable<string> Names (object value)
 		{
-			switch (value) {
-			case string: yield return "java/lang/String"; break;
-			case IDictionary: yield return "java/util/HashMap"; yield return "java/util/Map"; break;
-			case Array: yield return "[Ljava/lang/Object;"; break;
-			case JavaClass: yield return "java/lang/Class"; break;
-			}
+			if (value is string)
+				yield return "java/lang/String";
 			for (var type = value.GetType (); type != null; type = type.BaseType) {
 				foreach (var name in type.GetCustomAttribute<JavaClassAttribute> (false)?.Names ?? [])
 					yield return name;
