@@ -134,9 +134,8 @@ namespace Android.Runtime
 			}
 			var register = peer.GetType ().GetInterfaces ().SelectMany (i => i.GetMethods ())
 				.Select (m => m.GetCustomAttribute<RegisterAttribute> ())
-				.FirstOrDefault (r => r?.Name == name && r.Signature == signature)
-				?? throw new MissingMethodException (peer.GetType ().FullName, name + signature);
-			var connector = register.Connector!.Split (':', 2);
+				.First (r => r?.Name == name && r.Signature == signature);
+			var connector = register!.Connector!.Split (':', 2);
 			var handler = (Delegate) Type.GetType (connector [1], true)!.GetMethod (connector [0], Any)!.Invoke (null, null)!;
 			var (letters, ret) = Parse (signature);
 			object?[] native = [IntPtr.Zero, peer.Handle, .. args.Select ((a, i) => letters [i] == 'L' ? Ref (a) : a)];
