@@ -47,6 +47,14 @@ public class ConnectionStateTests
 	}
 
 	[Fact]
+	public void ADurationPastTheLongRangeSaturatesAsInJava ()
+	{
+		var state = new ConnectionState (null!, "", 0, long.MaxValue, TimeUnit.Minutes, long.MaxValue, TimeUnit.Seconds, 1, 1, 1, true, 1);
+		Assert.Equal ((long.MaxValue, long.MaxValue), (state.HarvestIntervalInSeconds, state.HarvestIntervalInMilliseconds));
+		Assert.Equal ((long.MaxValue, long.MaxValue), (state.MaxTransactionAgeInSeconds, state.MaxTransactionAgeInMilliseconds));
+	}
+
+	[Fact]
 	public void NullReadsTheDefaultsAndANullTokenReadsNull ()
 	{
 		var state = ConnectionState.Null;

@@ -1,5 +1,6 @@
 // Stand-ins for the Java platform classes that the jobs reach: java.lang.Enum, java.lang.Throwable
 // and java.util.concurrent.TimeUnit. Java's method names, called by reflection from Jvm.cs.
+using System;
 using Android.Runtime;
 
 namespace JavaSide
@@ -24,8 +25,9 @@ namespace JavaSide
 	{
 		public static readonly TimeUnit MILLISECONDS = new ("MILLISECONDS", 1), SECONDS = new ("SECONDS", 1000), MINUTES = new ("MINUTES", 60_000);
 
-		public long toMillis (long duration) => duration * milliseconds;
+		// As in Java, a result past the long range saturates at its bound.
+		public long toMillis (long duration) => (long) Int128.Clamp ((Int128) duration * milliseconds, long.MinValue, long.MaxValue);
 
-		public long toSeconds (long duration) => duration * milliseconds / 1000;
+		public long toSeconds (long duration) => (long) Int128.Clamp ((Int128) duration * milliseconds / 1000, long.MinValue, long.MaxValue);
 	}
 }
