@@ -18,27 +18,27 @@ namespace Com.Newrelic.Agent.Android.Api.Common
 		/// </summary>
 		[Register ("BLUETOOTH")]
 		[Obsolete ("Use 'Com.Newrelic.Agent.Android.Api.Common.ICarrierType.Bluetooth'. This class will be removed in a future release.")]
-		public const string Bluetooth = (string) "bluetooth";
+		public const string Bluetooth = "bluetooth";
 
 		[Register ("CELLULAR")]
 		[Obsolete ("Use 'Com.Newrelic.Agent.Android.Api.Common.ICarrierType.Cellular'. This class will be removed in a future release.")]
-		public const string Cellular = (string) "cellular";
+		public const string Cellular = "cellular";
 
 		[Register ("ETHERNET")]
 		[Obsolete ("Use 'Com.Newrelic.Agent.Android.Api.Common.ICarrierType.Ethernet'. This class will be removed in a future release.")]
-		public const string Ethernet = (string) "ethernet";
+		public const string Ethernet = "ethernet";
 
 		[Register ("NONE")]
 		[Obsolete ("Use 'Com.Newrelic.Agent.Android.Api.Common.ICarrierType.None'. This class will be removed in a future release.")]
-		public const string None = (string) "none";
+		public const string None = "none";
 
 		[Register ("UNKNOWN")]
 		[Obsolete ("Use 'Com.Newrelic.Agent.Android.Api.Common.ICarrierType.Unknown'. This class will be removed in a future release.")]
-		public const string Unknown = (string) "unknown";
+		public const string Unknown = "unknown";
 
 		[Register ("WIFI")]
 		[Obsolete ("Use 'Com.Newrelic.Agent.Android.Api.Common.ICarrierType.Wifi'. This class will be removed in a future release.")]
-		public const string Wifi = (string) "wifi";
+		public const string Wifi = "wifi";
 
 		/// <summary>
 		/// Internal, so this abstract type has no subclasses outside this assembly.
