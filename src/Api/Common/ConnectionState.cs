@@ -78,13 +78,13 @@ namespace Com.Newrelic.Agent.Android.Api.Common
 				// without changing the signature passes values to the wrong parameters.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [12];
 				// A null managed object is passed as a zero handle, which Java sees as null.
-				__args [0] = new JniArgumentValue ((dataToken == null) ? IntPtr.Zero : ((global::Java.Lang.Object) dataToken).Handle);
+				__args [0] = new JniArgumentValue ((dataToken == null) ? IntPtr.Zero : dataToken.Handle);
 				__args [1] = new JniArgumentValue (native_crossProcessId);
 				__args [2] = new JniArgumentValue (serverTimestamp);
 				__args [3] = new JniArgumentValue (harvestInterval);
-				__args [4] = new JniArgumentValue ((harvestIntervalTimeUnit == null) ? IntPtr.Zero : ((global::Java.Lang.Object) harvestIntervalTimeUnit).Handle);
+				__args [4] = new JniArgumentValue ((harvestIntervalTimeUnit == null) ? IntPtr.Zero : harvestIntervalTimeUnit.Handle);
 				__args [5] = new JniArgumentValue (maxTransactionAge);
-				__args [6] = new JniArgumentValue ((maxTransactionAgeTimeUnit == null) ? IntPtr.Zero : ((global::Java.Lang.Object) maxTransactionAgeTimeUnit).Handle);
+				__args [6] = new JniArgumentValue ((maxTransactionAgeTimeUnit == null) ? IntPtr.Zero : maxTransactionAgeTimeUnit.Handle);
 				__args [7] = new JniArgumentValue (maxTransactionCount);
 				__args [8] = new JniArgumentValue (stackTraceLimit);
 				__args [9] = new JniArgumentValue (responseBodyLimit);
@@ -139,8 +139,7 @@ namespace Com.Newrelic.Agent.Android.Api.Common
 			[Register ("getErrorLimit", "()I", "")]
 			get {
 				const string __id = "getErrorLimit.()I";
-				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
 			}
 		}
 
@@ -151,8 +150,7 @@ namespace Com.Newrelic.Agent.Android.Api.Common
 				const string __id = "getHarvestIntervalInMilliseconds.()J";
 				// No unit conversion happens on the managed side; the millisecond and second
 				// getters each return what the Java object reports.
-				var __rm = _members.InstanceMethods.InvokeAbstractInt64Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeAbstractInt64Method (__id, this, null);
 			}
 		}
 
@@ -161,8 +159,7 @@ namespace Com.Newrelic.Agent.Android.Api.Common
 			[Register ("getHarvestIntervalInSeconds", "()J", "")]
 			get {
 				const string __id = "getHarvestIntervalInSeconds.()J";
-				var __rm = _members.InstanceMethods.InvokeAbstractInt64Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeAbstractInt64Method (__id, this, null);
 			}
 		}
 
@@ -171,8 +168,7 @@ namespace Com.Newrelic.Agent.Android.Api.Common
 			[Register ("isCollectingNetworkErrors", "()Z", "")]
 			get {
 				const string __id = "isCollectingNetworkErrors.()Z";
-				var __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
 			}
 		}
 
@@ -183,8 +179,7 @@ namespace Com.Newrelic.Agent.Android.Api.Common
 				const string __id = "getMaxTransactionAgeInMilliseconds.()J";
 				// Both transaction-age units come from Java as well; nothing here derives one from
 				// the other.
-				var __rm = _members.InstanceMethods.InvokeAbstractInt64Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeAbstractInt64Method (__id, this, null);
 			}
 		}
 
@@ -193,8 +188,7 @@ namespace Com.Newrelic.Agent.Android.Api.Common
 			[Register ("getMaxTransactionAgeInSeconds", "()J", "")]
 			get {
 				const string __id = "getMaxTransactionAgeInSeconds.()J";
-				var __rm = _members.InstanceMethods.InvokeAbstractInt64Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeAbstractInt64Method (__id, this, null);
 			}
 		}
 
@@ -203,8 +197,7 @@ namespace Com.Newrelic.Agent.Android.Api.Common
 			[Register ("getMaxTransactionCount", "()J", "")]
 			get {
 				const string __id = "getMaxTransactionCount.()J";
-				var __rm = _members.InstanceMethods.InvokeAbstractInt64Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeAbstractInt64Method (__id, this, null);
 			}
 		}
 
@@ -213,8 +206,7 @@ namespace Com.Newrelic.Agent.Android.Api.Common
 			[Register ("getResponseBodyLimit", "()I", "")]
 			get {
 				const string __id = "getResponseBodyLimit.()I";
-				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
 			}
 		}
 
@@ -223,8 +215,7 @@ namespace Com.Newrelic.Agent.Android.Api.Common
 			[Register ("getServerTimestamp", "()J", "")]
 			get {
 				const string __id = "getServerTimestamp.()J";
-				var __rm = _members.InstanceMethods.InvokeAbstractInt64Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeAbstractInt64Method (__id, this, null);
 			}
 		}
 
@@ -233,8 +224,7 @@ namespace Com.Newrelic.Agent.Android.Api.Common
 			[Register ("getStackTraceLimit", "()I", "")]
 			get {
 				const string __id = "getStackTraceLimit.()I";
-				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
 			}
 		}
 	}

@@ -67,7 +67,7 @@ namespace Com.Newrelic.Agent.Android.Instrumentation.IO
 		{
 			const string __id = "streamComplete.(Lcom/newrelic/agent/android/instrumentation/io/StreamCompleteEvent;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 		}
 
@@ -88,7 +88,7 @@ namespace Com.Newrelic.Agent.Android.Instrumentation.IO
 		{
 			const string __id = "streamError.(Lcom/newrelic/agent/android/instrumentation/io/StreamCompleteEvent;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 		}
 	}
