@@ -1,5 +1,6 @@
-// Stand-ins for the Java platform classes that the jobs reach: java.lang.Enum, java.lang.Throwable
-// and java.util.concurrent.TimeUnit. Java's method names, called by reflection from Jvm.cs.
+// Stand-ins for the Java platform classes that the binding reaches: java.lang.Enum,
+// java.lang.Throwable and java.util.concurrent.TimeUnit. Java's method names, called by
+// reflection from Jvm.cs.
 using System;
 using Android.Runtime;
 
